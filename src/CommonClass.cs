@@ -11,6 +11,12 @@ namespace MultipleInheritanceTrick
     {
         public string EventName { get; set; }
     }
+    interface IWebControl
+    {
+    }
+    interface IEventControl
+    {
+    }
    
     /// <summary>
     /// Render is reachable on any IWebControl implementer because it is an extension method; the
