@@ -11,7 +11,7 @@ public class ProgramTests
         var output = new StringWriter();
         Console.SetOut(output);
         Assembly.Load("Program").EntryPoint.Invoke(null, new object[] { new string[0] });
-        Assert.Equal(new[] { "ReadInfo Common Informations", "WriteInfo Person", "Derived.Validate" },
-            output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries));
+        Assert.Equal(string.Join(Environment.NewLine,
+            "ReadInfo Common Informations", "WriteInfo Person", "Derived.Validate", ""), output.ToString());
     }
 }
